@@ -18,16 +18,16 @@ namespace Plugin.Extension.LogEventSinks
         {
             var message = logEvent.RenderMessage(_formatProvider);
             
-            // Only errors go to the host error log; Information goes to info, and Verbose, Debug,
-            // Warning and Fatal all fall through to warn.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            // Errors and fatal events go to the host error log; Information goes to info, and Verbose,
+            // Debug and Warning fall through to warn.
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
                 // The exception is passed alongside the message so the host log keeps its details.
                 PluginContext.Log.Error(message, logEvent.Exception);
                 return;
             }
 
-            if (logEvent.Level == LogEventLevel.Error)
+            if (logEvent.Level >= LogEventLevel.Error)
             {
                 PluginContext.Log.Error(message);
                 return;
